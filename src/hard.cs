@@ -749,49 +749,49 @@ namespace simpledivision {
         
         private void Button3_Click(object sender, EventArgs e) {
             if (this.RadioButton1.Checked) {
-                Interaction.MsgBox("Please Try Again", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Please Try Again");
             }
             if (this.RadioButton2.Checked) {
-                Interaction.MsgBox("Please try Again", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Please try Again");
             }
             if (this.RadioButton3.Checked) {
-                Interaction.MsgBox("Correct Move to next Question", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Correct Move to next Question");
             }
         }
         
         private void Button4_Click(object sender, EventArgs e) {
             if (this.RadioButton4.Checked) {
-                Interaction.MsgBox("Please Try Again", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Please Try Again");
             }
             if (this.RadioButton5.Checked) {
-                Interaction.MsgBox("Please try Again", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Please try Again");
             }
             if (this.RadioButton6.Checked) {
-                Interaction.MsgBox("Correct Move to next Question", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Correct Move to next Question");
             }
         }
         
         private void Button5_Click(object sender, EventArgs e) {
             if (this.RadioButton9.Checked) {
-                Interaction.MsgBox("Please Try Again", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Please Try Again");
             }
             if (this.RadioButton8.Checked) {
-                Interaction.MsgBox("Please try Again", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Please try Again");
             }
             if (this.RadioButton7.Checked) {
-                Interaction.MsgBox("Correct Move to next Question", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Correct Move to next Question");
             }
         }
         
         private void Button6_Click(object sender, EventArgs e) {
             if (this.RadioButton10.Checked) {
-                Interaction.MsgBox("Please Try Again", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Please Try Again");
             }
             if (this.RadioButton12.Checked) {
-                Interaction.MsgBox("Please try Again", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Please try Again");
             }
             if (this.RadioButton11.Checked) {
-                Interaction.MsgBox("Correct Move to next Question", MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Correct Move to next Question");
             }
         }
         
